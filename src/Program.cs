@@ -1,0 +1,18 @@
+using System;
+using System.Windows.Forms;
+
+namespace VipPimRingTone
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [MTAThread]
+        static void Main(string[] args)
+        {
+            // Command-line arguments are passed unchanged to the main form.
+            Application.Run(new FrmMain(args));
+        }
+    }
+}
