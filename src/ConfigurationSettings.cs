@@ -34,7 +34,7 @@ namespace VipPimRingTone {
                 //Creates an absolute path to where config file should be based on the
                 // executing assembly.
                 String platformPath = Path.GetDirectoryName(
-                    Assembly.GetExecutingAssembly().GetName().CodeBase);
+                    Assembly.GetExecutingAssembly().Location);
                 // For example, an assembly named VipPimRingTone gives VipPimRingTone.config in the
                 // folder the program runs from.
                 String appPath = Path.Combine(platformPath,
@@ -91,7 +91,7 @@ namespace VipPimRingTone {
 				//Creates an absolute path to where config file should be based on the
 				// executing assembly which should be the same path as this dll.
 				String platformPath = Path.GetDirectoryName(
-					Assembly.GetExecutingAssembly().GetName().CodeBase);
+					Assembly.GetExecutingAssembly().Location);
                 String appPath = Path.Combine(platformPath,
                     Assembly.GetExecutingAssembly().GetName().Name
                     + ".config");
